@@ -7,10 +7,6 @@ public class PingGuoAnimEvent : MonoBehaviour
 
     public MeshRenderer WanZhengModel;
 
-    public PingGuoAnimEvent()
-    {
-    }
-
     public virtual void Start()
     {
     }
